@@ -9,7 +9,7 @@ public static class Program
 {
     public static void Main(string[] args) => Run(args);
 
-    public static urlTruck Run(params string[] args)
+    public static void Run(params string[] args)
     {
         foreach (string arg in args.Where(a => a.StartsWith("dilyok=")))
         {
@@ -27,7 +27,6 @@ public static class Program
             Event.current = new Event { mousePosition = new Vector2(float.Parse(click[0]), float.Parse(click[1])) };
             Send(menu, "OnGUI");
         }
-        return menu;
     }
 
     static void Send(urlTruck menu, string message) =>
