@@ -7,8 +7,8 @@ using System.Collections;
 /// </summary>
 public class urlTruck : MonoBehaviour
 {
-    Texture t1, t2;
-    Texture2D t3;
+    Texture storeImage, privacyImage;
+    Texture2D buttonBackground;
     public Font f1;
 
     int count;
@@ -26,10 +26,10 @@ public class urlTruck : MonoBehaviour
     {
         // Resources.Load returns null when the asset is missing, and a null Texture2D cast passes
         // silently, so a missing asset only leaves the button without its image.
-        t3 = (Texture2D)Resources.Load("link13");
-        t2 = (Texture2D)Resources.Load("privacy");
+        buttonBackground = (Texture2D)Resources.Load("link13");
+        privacyImage = (Texture2D)Resources.Load("privacy");
 
-        t1 = (Texture)Resources.Load("giris12");
+        storeImage = (Texture)Resources.Load("giris12");
     }
 
     void Update()
@@ -302,23 +302,23 @@ public class urlTruck : MonoBehaviour
     {
         GUIStyle bGuicuts = new GUIStyle();
         // bGui is left at its defaults: no background, font or size, so the privacy button shows
-        // only t2.
+        // only privacyImage.
         GUIStyle bGui = new GUIStyle();
-        bGuicuts.normal.background = t3;
+        bGuicuts.normal.background = buttonBackground;
         bGuicuts.alignment = TextAnchor.MiddleCenter;
         bGuicuts.fontSize = 24;
         bGuicuts.font = f1;
 
         // Anchored 160 px from the right edge, so it moves with the screen width. The 150x150 size
         // is in pixels and does not scale with density.
-        if (GUI.Button(new Rect(Screen.width - 160, 20, 150, 150), t1, bGuicuts))
+        if (GUI.Button(new Rect(Screen.width - 160, 20, 150, 150), storeImage, bGuicuts))
         {
             Application.OpenURL("https://play.google.com/store/apps/details?id=com.truckdriver.racing");
         }
 
         // The top edge at height/2 - 80 puts the button's 150 px height roughly centred
         // vertically. For example, at a height of 720 it spans from 280 to 430.
-        if (GUI.Button(new Rect(Screen.width - 160, Screen.height / 2 - 80, 150, 150), t2, bGui))
+        if (GUI.Button(new Rect(Screen.width - 160, Screen.height / 2 - 80, 150, 150), privacyImage, bGui))
         {
             Application.OpenURL("https://www.freeprivacypolicy.com/privacy/view/30e5575342fbaa13ef2c1dccffb7449a");
         }
