@@ -300,43 +300,43 @@ public class urlTruck : MonoBehaviour
     /// </summary>
     void OnGUI()
     {
-        GUIStyle bGuicuts = new GUIStyle();
-        // bGui is left at its defaults: no background, font or size, so the privacy button shows
-        // only privacyImage.
-        GUIStyle bGui = new GUIStyle();
-        bGuicuts.normal.background = buttonBackground;
-        bGuicuts.alignment = TextAnchor.MiddleCenter;
-        bGuicuts.fontSize = 24;
-        bGuicuts.font = f1;
+        GUIStyle buttonStyle = new GUIStyle();
+        // plainStyle is left at its defaults: no background, font or size, so the privacy button
+        // shows only privacyImage.
+        GUIStyle plainStyle = new GUIStyle();
+        buttonStyle.normal.background = buttonBackground;
+        buttonStyle.alignment = TextAnchor.MiddleCenter;
+        buttonStyle.fontSize = 24;
+        buttonStyle.font = f1;
 
         // Anchored 160 px from the right edge, so it moves with the screen width. The 150x150 size
         // is in pixels and does not scale with density.
-        if (GUI.Button(new Rect(Screen.width - 160, 20, 150, 150), storeImage, bGuicuts))
+        if (GUI.Button(new Rect(Screen.width - 160, 20, 150, 150), storeImage, buttonStyle))
         {
             Application.OpenURL("https://play.google.com/store/apps/details?id=com.truckdriver.racing");
         }
 
         // The top edge at height/2 - 80 puts the button's 150 px height roughly centred
         // vertically. For example, at a height of 720 it spans from 280 to 430.
-        if (GUI.Button(new Rect(Screen.width - 160, Screen.height / 2 - 80, 150, 150), privacyImage, bGui))
+        if (GUI.Button(new Rect(Screen.width - 160, Screen.height / 2 - 80, 150, 150), privacyImage, plainStyle))
         {
             Application.OpenURL("https://www.freeprivacypolicy.com/privacy/view/30e5575342fbaa13ef2c1dccffb7449a");
         }
-        if (GUI.Button(new Rect(Screen.width / 2 - 100, 10, 300, 80), selectDondur(), bGuicuts))
+        if (GUI.Button(new Rect(Screen.width / 2 - 100, 10, 300, 80), selectDondur(), buttonStyle))
         {
             // Scenes are chosen by build index, so 7, 8 and 9 must keep their positions in the
             // build settings list. Reordering that list sends these buttons to other scenes.
             Application.LoadLevel(7);
         }
 
-        if (GUI.Button(new Rect(10, 10, 300, 80), cueDondur(), bGuicuts))
+        if (GUI.Button(new Rect(10, 10, 300, 80), cueDondur(), buttonStyle))
         {
             Application.LoadLevel(8);
         }
 
         // The right edge is at width - 50 and the bottom edge at height - 50, leaving a 50 px
         // margin from the bottom-right corner.
-        if (GUI.Button(new Rect(Screen.width - 150, Screen.height - 150, 100, 100), threeBallDondur(), bGuicuts))
+        if (GUI.Button(new Rect(Screen.width - 150, Screen.height - 150, 100, 100), threeBallDondur(), buttonStyle))
         {
             Application.LoadLevel(9);
         }
