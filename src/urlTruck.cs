@@ -17,9 +17,7 @@ public class urlTruck : MonoBehaviour
 
     void Awake()
     {
-        // -1 is SleepTimeout.NeverSleep, so the screen stays on for as long as this component has
-        // run Awake.
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
     }
 
     void Start()

@@ -47,6 +47,11 @@ namespace UnityEngine
         public static int height { get; set; } = 720;
     }
 
+    public static class SleepTimeout
+    {
+        public const int NeverSleep = -1;
+    }
+
     public static class PlayerPrefs
     {
         static readonly Dictionary<string, int> ints = new Dictionary<string, int>();
